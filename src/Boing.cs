@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing, so it behaves exactly like PathFollower.
+/// </summary>
+public class Boing : PathFollower {}
