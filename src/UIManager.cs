@@ -18,8 +18,8 @@ public class UIManager : MonoBehaviour {
     void Awake(){
         if (instance != null)
             Destroy(gameObject);
-
-        instance = this;
+        else
+            instance = this;
     }
 
     UISprite enemyCamFrame = null;
@@ -34,11 +34,12 @@ public class UIManager : MonoBehaviour {
 
     //The Hangar End scene is used to display data about the selected enemy in the ship selection screen
     public UISprite GetEnemyCameraFrame(int x, int y, float w, float h){
-        // Adds a new sprite on every call, so repeated calls stack frames.
-        UISprite sprite = uiHangarEnd.addSprite ("pilots_camera.png", x, y);
-        sprite.setSize (w, h);
+        if(enemyCamFrame == null) {
+            enemyCamFrame = uiHangarEnd.addSprite ("pilots_camera.png", x, y);
+            enemyCamFrame.setSize (w, h);
+        }
 
-        return sprite;
+        return enemyCamFrame;
     }
 
 

@@ -48,4 +48,21 @@ public class GameTests {
 		ui.EnableAll();
 		Assert.True(ui.uiText.gameObject.activeSelf && ui.uiGameplay.gameObject.activeSelf && ui.screenInput.gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void SecondUIManagerLeavesInstanceOnTheFirst () {
+		Program.NewUIManager();
+		UIManager first = UIManager.Instance;
+		Program.NewUIManager();
+		Assert.Same(first, UIManager.Instance);
+	}
+
+	[Fact]
+	public void EnemyCameraFrameIsBuiltOnceSizedWByH () {
+		UIManager ui = Program.NewUIManager();
+		UISprite frame = ui.GetEnemyCameraFrame(0, 0, 64, 48);
+		Assert.Same(frame, ui.GetEnemyCameraFrame(1, 1, 10, 10));
+		Assert.Equal(64, frame.width);
+		Assert.Equal(48, frame.height);
+	}
 }
