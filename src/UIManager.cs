@@ -49,7 +49,7 @@ public class UIManager : MonoBehaviour {
     /// </summary>
     public UITextInstance GetEnemyText(int x, int y, float w, float h){
         if(enemyText == null) {
-            enemyText = (UIText)new UIText(uiText, "Arimo", "Arimo_0.png");
+            enemyText = new UIText(uiText, "Arimo", "Arimo_0.png");
             enemyText.wrapMode = UITextLineWrapMode.WordWrap;
             // Wraps at 94% of the frame width, so w = 200 gives 188.
             enemyText.lineWrapWidth = w - w * 0.06f;
